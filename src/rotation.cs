@@ -1,0 +1,20 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public partial class rotation : MonoBehaviour
+{
+    public rotation()
+    {
+    }
+
+    public virtual void Start()
+    {
+    }
+
+    public virtual void Update()
+    {
+        // Rotates by these degrees each frame, so spin speed follows frame rate.
+        transform.Rotate(x, y, z);
+    }
+}
