@@ -4,6 +4,8 @@ using UnityEngine;
 [Serializable]
 public partial class NewBehaviourScript : MonoBehaviour
 {
+    public float offsetX, offsetY, offsettime, offsettemp, offsettempY;
+
     public NewBehaviourScript()
     {
     }

@@ -4,6 +4,8 @@ using UnityEngine;
 [Serializable]
 public partial class cameraMove : MonoBehaviour
 {
+    public float rSpeed, mSpeed, X, Y;
+
     public cameraMove()
     {
         rSpeed = 3f;

@@ -4,6 +4,8 @@ using UnityEngine;
 [Serializable]
 public partial class rotation : MonoBehaviour
 {
+    public float x, y, z;
+
     public rotation()
     {
     }
