@@ -6,10 +6,6 @@ public partial class NewBehaviourScript : MonoBehaviour
 {
     public float offsetX, offsetY, offsettime, offsettemp, offsettempY;
 
-    public NewBehaviourScript()
-    {
-    }
-
     public virtual void Update()
     {
         // Axis is negated so the weapon trails opposite the mouse; dividing by 500 keeps the sway

@@ -6,10 +6,6 @@ public partial class rotation : MonoBehaviour
 {
     public float x, y, z;
 
-    public rotation()
-    {
-    }
-
     public virtual void Start()
     {
     }
