@@ -4,13 +4,7 @@ using UnityEngine;
 [Serializable]
 public partial class cameraMove : MonoBehaviour
 {
-    public float rSpeed, mSpeed, X, Y;
-
-    public cameraMove()
-    {
-        rSpeed = 3f;
-        mSpeed = 20f;
-    }
+    public float rSpeed = 3f, mSpeed = 20f, X, Y;
 
     public virtual void Update()
     {
